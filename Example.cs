@@ -15,6 +15,6 @@ class Example {
 			main.Update ();
 			back.Update ();
 		}
-		System.Console.WriteLine ("Level 1 at " + Delay_Screen.a + " s; wings at " + main.topfan.transform.z + ", " + back.backFan.transform.x);
+		System.Console.WriteLine ("Level 1 at " + Delay_Screen.timer + " s; wings at " + main.topfan.transform.z + ", " + back.backFan.transform.x);
 	}
 }

@@ -1,10 +1,10 @@
 using UnityEngine;
 [System.Serializable]
 public class Delay_Screen : MonoBehaviour {
-	public  static float a;
+	public  static float timer;
 	public void Awake () 
 	{
-		a=0;
+		timer=0;
 		Time.timeScale = 1;
 	}
 	public void Start () 
@@ -14,10 +14,10 @@ public class Delay_Screen : MonoBehaviour {
 	public void Update () 
 	{
 		// Static timer, reset in Awake, counts scaled time.
-		a = a+Time.deltaTime;
+		timer = timer+Time.deltaTime;
 		
 		// About 8.3 seconds of game time.
-		if(a>8.3f)
+		if(timer>8.3f)
 			
 			
 			Application.LoadLevel (1);

@@ -1,5 +1,5 @@
-// Stand-in for the Unity engine and the Android ad plugin (AndroidJavaObject; with no ad
-// network, an asked-for ad loads at once): only what src/ calls.
+// Stand-in for the Unity engine and the Android ad plugin (AndroidJavaObject, whose ads
+// load at once): only what src/ calls.
 namespace UnityEngine {
 	public class MonoBehaviour {}
 	public class Transform {

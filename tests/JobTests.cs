@@ -18,7 +18,7 @@ public class JobTests {
 		splash.Awake ();
 		for (int i = 0; i < 1000 && Application.loadedLevel == 0; i++) splash.Update ();
 		Assert.Equal (1, Application.loadedLevel);
-		Assert.InRange (Delay_Screen.a, 8.3f, 8.3f + Time.deltaTime);
+		Assert.InRange (Delay_Screen.timer, 8.3f, 8.3f + Time.deltaTime);
 	}
 	[Fact]
 	public void MainWingTurnsAboutZ () {
